@@ -25,7 +25,7 @@ namespace PontoAtividadeReportDotNet
             string nomeArquivo = obterNomeArquivo(data);
 
             // Existe o arquivo de log ?
-            if (File.Exists("log\\" + nomeArquivo))
+            if (File.Exists(Path.Combine("log", nomeArquivo)))
             {
                 //ler o arquivo que será transformado
                 string[] arquivo = File.ReadAllLines("relatorioAtividades.xsl");
@@ -42,7 +42,7 @@ namespace PontoAtividadeReportDotNet
                 // gets only the declaration and no root, so the transform has nothing to work on.
                 XDocument xDocument = new XDocument(
                                           xDeclaration,
-                                          gerarXml("log\\" + nomeArquivo, data));
+                                          gerarXml(Path.Combine("log", nomeArquivo), data));
 
                 XDocument transformedDocument = new XDocument();
                 using (XmlWriter xw = transformedDocument.CreateWriter())
@@ -58,15 +58,15 @@ namespace PontoAtividadeReportDotNet
                 arquivoRelatorio ="relatorioAtividades.html".Replace(".html", dtHojeFormatada+ ".html");
 
                 //criar a pasta para armazenar o arquivo de relatorio
-                if (!Directory.Exists("relatorios\\"))
+                if (!Directory.Exists("relatorios"))
                 {
-                    Directory.CreateDirectory("relatorios\\");
+                    Directory.CreateDirectory("relatorios");
                 }
 
                 // criar o arquivo .html na pasta relatorios
-                File.CreateText("relatorios\\" + arquivoRelatorio).Close();
+                File.CreateText(Path.Combine("relatorios", arquivoRelatorio)).Close();
                 // print file
-                File.WriteAllText("relatorios\\" + arquivoRelatorio, transformedDocument.ToString());
+                File.WriteAllText(Path.Combine("relatorios", arquivoRelatorio), transformedDocument.ToString());
                            
             }
             else
@@ -87,11 +87,11 @@ namespace PontoAtividadeReportDotNet
             string nomeArquivo = obterNomeArquivo(data);
 
             // Existe o arquivo de log ?
-            if (File.Exists("log\\" + nomeArquivo))
+            if (File.Exists(Path.Combine("log", nomeArquivo)))
             {
                 // Unlike the HTML path, no declaration is added, and ToString would omit it
                 // anyway.
-                XDocument xDocument = new XDocument(gerarXml("log\\" + nomeArquivo, data));
+                XDocument xDocument = new XDocument(gerarXml(Path.Combine("log", nomeArquivo), data));
                 xml = xDocument.ToString();
             }
             else

@@ -49,10 +49,10 @@ namespace PontoAtividadeReportDotNet
             String arquivoRelatorio = RelatorioAtividade.gerarRelatorioHTML(data);
             // FileInfo resolves the relative path against the working directory to find the
             // absolute folder.
-            FileInfo pastaAtual = new FileInfo("relatorios\\" + arquivoRelatorio);
-            // Builds a file URI from the absolute path so the browser can load the local file; the
-            // Uri constructor needs an absolute form.
-            arquivoRelatorio = @"file:\\\" + pastaAtual.DirectoryName + "\\" + arquivoRelatorio;
+            FileInfo pastaAtual = new FileInfo(Path.Combine("relatorios", arquivoRelatorio));
+            // The file's absolute path, which the Uri constructor turns into a file URI so the
+            // browser can load the local file.
+            arquivoRelatorio = pastaAtual.FullName;
 
             RelatorioHTMLGeradoForm relatorioForm = new RelatorioHTMLGeradoForm();
             relatorioForm.URLValor = new Uri(arquivoRelatorio, UriKind.Absolute);

@@ -34,6 +34,18 @@ namespace PontoAtividadeReportDotNet.Testes
             Directory.Delete(pastaTeste, true);
         }
 
+        //duas atividades "Reunião", uma "Código" e uma sem tempoFinal
+        private static void escreverLog(string nomeArquivo)
+        {
+            File.WriteAllText(Path.Combine("log", nomeArquivo),
+                "<atividades>" +
+                "<atividade descricao=\"Reunião\"><tempoInicial>08:00:00</tempoInicial><tempoFinal>09:30:00</tempoFinal></atividade>" +
+                "<atividade descricao=\"Código\"><tempoInicial>09:30:00</tempoInicial><tempoFinal>11:59:45</tempoFinal></atividade>" +
+                "<atividade descricao=\"Reunião\"><tempoInicial>13:00:00</tempoInicial><tempoFinal>13:45:30</tempoFinal></atividade>" +
+                "<atividade descricao=\"Café\"><tempoInicial>14:00:00</tempoInicial></atividade>" +
+                "</atividades>");
+        }
+
         [Test]
         public void calcularDuracaoSubtraiHorasDoDiaESomaDuracoes()
         {
@@ -41,6 +53,32 @@ namespace PontoAtividadeReportDotNet.Testes
             Assert.AreEqual("00:00:50", Util.calcularDuracao("08:59:40", "09:00:30", false));
             Assert.AreEqual("02:15:30", Util.calcularDuracao("01:30:00", "00:45:30", true));
             Assert.AreEqual("02:00:10", Util.calcularDuracao("01:59:40", "00:00:30", true));
+        }
+
+        [Test]
+        public void gerarRelatorioXMLSomaAsAtividadesConcluidasPorDescricao()
+        {
+            escreverLog("logAtividadeDotNet05032024.xml");
+
+            XElement atividades = XElement.Parse(RelatorioAtividade.gerarRelatorioXML(diaAnterior));
+
+            Assert.AreEqual("05/03/2024", (string)atividades.Attribute("data"));
+            Assert.AreEqual("04:45:15", (string)atividades.Attribute("tempoTotal"));
+            var duracoes = atividades.Elements("atividade")
+                .ToDictionary(a => (string)a.Element("acao"), a => (string)a.Element("duracao"));
+            Assert.AreEqual(2, duracoes.Count);
+            Assert.AreEqual("02:15:30", duracoes["Reunião"]);
+            Assert.AreEqual("02:29:45", duracoes["Código"]);
+        }
+
+        [Test]
+        public void diaSemLogLancaFileNotFoundComONomeProcurado()
+        {
+            var erro = Assert.Throws<FileNotFoundException>(() => RelatorioAtividade.gerarRelatorioXML(diaAnterior));
+            Assert.AreEqual("logAtividadeDotNet05032024.xml", erro.FileName);
+
+            erro = Assert.Throws<FileNotFoundException>(() => RelatorioAtividade.gerarRelatorioHTML(DateTime.Now));
+            Assert.AreEqual("logAtividadeDotNet.xml", erro.FileName);
         }
     }
 }
