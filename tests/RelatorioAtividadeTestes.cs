@@ -72,6 +72,21 @@ namespace PontoAtividadeReportDotNet.Testes
         }
 
         [Test]
+        public void gerarRelatorioHTMLGravaOArquivoNaPastaRelatorios()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "relatorioAtividades.xsl"), "relatorioAtividades.xsl");
+            escreverLog("logAtividadeDotNet05032024.xml");
+
+            Assert.AreEqual("relatorioAtividades05032024.html", RelatorioAtividade.gerarRelatorioHTML(diaAnterior));
+
+            XElement html = XElement.Load(Path.Combine("relatorios", "relatorioAtividades05032024.html"));
+            var linhas = html.Descendants("tr").Select(tr => String.Join("|", tr.Elements().Select(c => c.Value))).ToList();
+            CollectionAssert.Contains(linhas, "Reunião|02:15:30");
+            CollectionAssert.Contains(linhas, "Código|02:29:45");
+            CollectionAssert.Contains(linhas, "Total|04:45:15");
+        }
+
+        [Test]
         public void diaSemLogLancaFileNotFoundComONomeProcurado()
         {
             var erro = Assert.Throws<FileNotFoundException>(() => RelatorioAtividade.gerarRelatorioXML(diaAnterior));
