@@ -58,6 +58,7 @@ namespace PontoAtividadeReportDotNet
             relatorioForm.URLValor = new Uri(arquivoRelatorio, UriKind.Absolute);
             // Modal, so the report window must close before another can be generated.
             relatorioForm.ShowDialog(this);
+            relatorioForm.Dispose();
         }
 
         //gerar o resultado no formaro XML
@@ -68,6 +69,7 @@ namespace PontoAtividadeReportDotNet
             RelatorioXMLGeradoForm relatorioForm = new RelatorioXMLGeradoForm();
             relatorioForm.CampoXMLGeradoValor = arquivoRelatorio;
             relatorioForm.ShowDialog(this);
+            relatorioForm.Dispose();
         }
 
         //realizar a mesma ação da funcao click do botao
