@@ -72,7 +72,7 @@ namespace PontoAtividadeReportDotNet
             else
             {
                 //o arquivo nao existe
-                throw new FileNotFoundException("O arquivo " + nomeArquivo + "nao foi encontrado",nomeArquivo);   
+                throw new FileNotFoundException("O arquivo " + nomeArquivo + " nao foi encontrado",nomeArquivo);   
             }
 
             // Only the file name is returned, without the "relatorios" folder; callers must
@@ -97,7 +97,7 @@ namespace PontoAtividadeReportDotNet
             else
             {
                 //o arquivo nao existe
-                throw new FileNotFoundException("O arquivo " + nomeArquivo + "nao foi encontrado", nomeArquivo);
+                throw new FileNotFoundException("O arquivo " + nomeArquivo + " nao foi encontrado", nomeArquivo);
             }
 
             return xml;
