@@ -32,8 +32,10 @@ namespace PontoAtividadeReportDotNet
 
                 string xsltTransform = "";
                 // Each line is prefixed with a space so words split across lines stay apart; the
-                // whole stylesheet ends up as one line, which XSLT parsing tolerates.
+                // whole stylesheet ends up as one line, and the leading space is trimmed so an XML
+                // declaration stays at its very start.
                 foreach (string str in arquivo) { xsltTransform += " " + str; }
+                xsltTransform = xsltTransform.TrimStart();
 
                 // The declaration only matters when the document is saved; ToString on the
                 // transformed document below omits it.

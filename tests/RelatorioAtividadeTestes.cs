@@ -74,6 +74,7 @@ namespace PontoAtividadeReportDotNet.Testes
         [Test]
         public void gerarRelatorioHTMLGravaOArquivoNaPastaRelatorios()
         {
+            //o relatorioAtividades.xsl começa com a declaração XML
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "relatorioAtividades.xsl"), "relatorioAtividades.xsl");
             escreverLog("logAtividadeDotNet05032024.xml");
 
