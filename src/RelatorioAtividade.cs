@@ -182,15 +182,15 @@ namespace PontoAtividadeReportDotNet
         {
             string date = Util.formatarData(data, "{0:dd/MM/yyyy}");
 
-            XElement xAtividadesPanel = null;
+            XElement xAtividades = null;
 
             Hashtable hashAtividade = obterHashAtividades(caminho);
 
             //continuar apenas se não for null e possuir atividades
             if (hashAtividade != null && hashAtividade.Count > 0)
             {
-                xAtividadesPanel = new XElement("atividades");
-                xAtividadesPanel.SetAttributeValue("data", date);
+                xAtividades = new XElement("atividades");
+                xAtividades.SetAttributeValue("data", date);
 
                 XElement atividadeFilha = null;
 
@@ -205,15 +205,15 @@ namespace PontoAtividadeReportDotNet
                     atividadeFilha.SetElementValue("acao", titulo);
                     atividadeFilha.SetElementValue("duracao", hashAtividade[titulo]);
 
-                    xAtividadesPanel.Add(atividadeFilha);
+                    xAtividades.Add(atividadeFilha);
 
                     tempoTotal = Util.calcularDuracao(tempoTotal, (string)hashAtividade[titulo], true);// chamar o método util
                 }
 
-                xAtividadesPanel.SetAttributeValue("tempoTotal", tempoTotal);
+                xAtividades.SetAttributeValue("tempoTotal", tempoTotal);
             }//FIM
 
-            return xAtividadesPanel;
+            return xAtividades;
         }
 
         private static bool existeElementoTempoFinal(XElement elemento)
