@@ -21,7 +21,7 @@ namespace PontoAtividadeReportDotNet
         public static string gerarRelatorioHTML(DateTime data)
         {
             string arquivoRelatorio = null; //retorno
-            string dtHojeFormatada = Util.formatarData(data, "{0:ddMMyyyy}");
+            string dtFormatada = Util.formatarData(data, "{0:ddMMyyyy}");
             string nomeArquivo = obterNomeArquivo(data);
 
             // Existe o arquivo de log ?
@@ -57,7 +57,7 @@ namespace PontoAtividadeReportDotNet
                 }
 
                 // For the 5th of March 2024 this yields "relatorioAtividades05032024.html".
-                arquivoRelatorio ="relatorioAtividades.html".Replace(".html", dtHojeFormatada+ ".html");
+                arquivoRelatorio ="relatorioAtividades.html".Replace(".html", dtFormatada+ ".html");
 
                 //criar a pasta para armazenar o arquivo de relatorio
                 if (!Directory.Exists("relatorios"))
@@ -108,7 +108,7 @@ namespace PontoAtividadeReportDotNet
         private static string obterNomeArquivo(DateTime data)
         {
             string nomeArquivo = "";
-            string dtHojeFormatada = Util.formatarData(data, "{0:ddMMyyyy}");
+            string dtFormatada = Util.formatarData(data, "{0:ddMMyyyy}");
 
             //VErificar se a data final será hoje
             if (data.ToShortDateString().Equals(System.DateTime.Now.ToShortDateString()))
@@ -119,7 +119,7 @@ namespace PontoAtividadeReportDotNet
             }
             else
             {
-                nomeArquivo = "logAtividadeDotNet.xml".Replace(".xml", dtHojeFormatada + ".xml");
+                nomeArquivo = "logAtividadeDotNet.xml".Replace(".xml", dtFormatada + ".xml");
             }
 
             return nomeArquivo;
