@@ -48,11 +48,11 @@ namespace PontoAtividadeReportDotNet
         {
             String arquivoRelatorio = RelatorioAtividade.gerarRelatorioHTML(data);
             // FileInfo resolves the relative path against the working directory to find the
-            // absolute folder.
-            FileInfo pastaAtual = new FileInfo(Path.Combine("relatorios", arquivoRelatorio));
+            // absolute path.
+            FileInfo arquivoAtual = new FileInfo(Path.Combine("relatorios", arquivoRelatorio));
             // The file's absolute path, which the Uri constructor turns into a file URI so the
             // browser can load the local file.
-            arquivoRelatorio = pastaAtual.FullName;
+            arquivoRelatorio = arquivoAtual.FullName;
 
             RelatorioHTMLGeradoForm relatorioForm = new RelatorioHTMLGeradoForm();
             relatorioForm.URLValor = new Uri(arquivoRelatorio, UriKind.Absolute);
@@ -64,10 +64,10 @@ namespace PontoAtividadeReportDotNet
         //gerar o resultado no formaro XML
         private void gerarXML(DateTime data)
         {
-            String arquivoRelatorio = RelatorioAtividade.gerarRelatorioXML(data);
+            String xmlRelatorio = RelatorioAtividade.gerarRelatorioXML(data);
 
             RelatorioXMLGeradoForm relatorioForm = new RelatorioXMLGeradoForm();
-            relatorioForm.CampoXMLGeradoValor = arquivoRelatorio;
+            relatorioForm.CampoXMLGeradoValor = xmlRelatorio;
             relatorioForm.ShowDialog(this);
             relatorioForm.Dispose();
         }
